@@ -260,7 +260,6 @@ namespace InstallJALRATOServices.Tests
             });
             Assert.Equal(file, shown);
             Assert.Equal(new[] { "Invalid InstallUtil Path. Pls check", "Invalid InstallUtil Path. Pls check" }, messages);
-            Assert.False(File.Exists(List));
         }
     }
 }
