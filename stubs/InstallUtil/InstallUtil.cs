@@ -1,7 +1,7 @@
 // Stand-in for the .NET Framework's InstallUtil.exe, which registers a service with Windows'
 // service control manager. There is none here, so this keeps a plain text list of installed
-// services beside itself (InstallUtil.installed.txt), one full path a line. It takes what Form1 passes: "<path>" installs,
-// /u "<path>" uninstalls.
+// services beside itself (InstallUtil.installed.txt), one full path a line. It takes what
+// Form1 passes: "<path>" installs, /u "<path>" uninstalls.
 using System;
 using System.Collections.Generic;
 using System.IO;
