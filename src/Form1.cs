@@ -186,6 +186,24 @@ namespace InstallJALRATOServices
         }
 
         /// <summary>
+        /// Starts InstallUtil and waits for it to finish. A non-zero exit code is shown in a
+        /// message box and gives false, so the handler reports no success.
+        /// </summary>
+        private bool RunInstallUtil(ProcessStartInfo proc)
+        {
+            using (Process process = Process.Start(proc))
+            {
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                {
+                    MessageBox.Show("InstallUtil failed with exit code " + process.ExitCode + ". Pls check");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Each install or uninstall handler validates first and launches nothing if validation
         /// fails.
         /// </summary>
@@ -198,10 +216,8 @@ namespace InstallJALRATOServices
             // argument to InstallUtil.
             proc.Arguments = '"' + tlservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            // Process.Start returns as soon as the utility is launched. The message below appears
-            // without waiting for InstallUtil to finish and without reading its exit code.
-            Process.Start(proc);
-            MessageBox.Show("Install TL Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Install TL Service successful.");
         }
 
         private void btnUninstallTLService_Click(object sender, EventArgs e)
@@ -213,8 +229,8 @@ namespace InstallJALRATOServices
             // must come before the quoted path.
             proc.Arguments = @"/u " + '"' + tlservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Un-install TL Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Un-install TL Service successful.");
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -229,8 +245,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
             proc.Arguments = '"' + secservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Install SEC Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Install SEC Service successful.");
         }
 
         private void btnUninstallSECService_Click(object sender, EventArgs e)
@@ -240,8 +256,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
             proc.Arguments = @"/u " + '"' + secservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Un-install SEC Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Un-install SEC Service successful.");
         }
 
         /// <summary>
@@ -292,8 +308,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
             proc.Arguments = '"' + tcservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Install TC Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Install TC Service successful.");
         }
 
         private void btnInstallBUService_Click(object sender, EventArgs e)
@@ -303,8 +319,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
             proc.Arguments = '"' + buservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Install Backup Utility Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Install Backup Utility Service successful.");
         }
 
         private void btnUninstallTCService_Click(object sender, EventArgs e)
@@ -314,8 +330,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
             proc.Arguments = @"/u " + '"' + tcservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Un-install TC Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Un-install TC Service successful.");
         }
 
         private void btnUninstallBUService_Click(object sender, EventArgs e)
@@ -325,8 +341,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
             proc.Arguments = @"/u " + '"' + buservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Un-install Backup Utility Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Un-install Backup Utility Service successful.");
         }
 
         /// <summary>
@@ -364,8 +380,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDirNet4);
             proc.Arguments = '"' + gstservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Install GST Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Install GST Service successful.");
         }
 
         private void btnUninstallGSTService_Click(object sender, EventArgs e)
@@ -375,8 +391,8 @@ namespace InstallJALRATOServices
             ProcessStartInfo proc = new ProcessStartInfo(installUtilDirNet4);
             proc.Arguments = @"/u " + '"' + gstservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(proc);
-            MessageBox.Show("Un-install GST Service successful.");
+            if (RunInstallUtil(proc))
+                MessageBox.Show("Un-install GST Service successful.");
         }
     }
 }

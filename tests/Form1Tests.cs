@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -125,13 +124,6 @@ namespace InstallJALRATOServices.Tests
             return File.Exists(List) ? File.ReadAllLines(List) : new string[0];
         }
 
-        /// <summary>InstallUtil runs apart from the window: waits, bounded, until the list is as expected.</summary>
-        static void WaitForList(IEnumerable<string> expected)
-        {
-            for (int i = 0; i < 200 && !ReadList().SequenceEqual(expected); i++)
-                Thread.Sleep(50);
-        }
-
         [Theory]
         [InlineData(null, @"C:\Program Files (x86)\JALRATO\")]
         [InlineData("x86", @"C:\Program Files\JALRATO\")]
@@ -176,10 +168,12 @@ namespace InstallJALRATOServices.Tests
                 {
                     Browse(form, Services[i][0], files[i]);
                     Click(form, "btnInstall" + Services[i][0] + "Service");
-                    WaitForList(files.Take(i + 1));
                 }
+                // Installed already: InstallUtil fails, and no success is reported.
+                Click(form, "btnInstallTLService");
             });
-            Assert.Equal(Services.Select(s => "Install " + s[2] + " Service successful."), messages);
+            Assert.Equal(Services.Select(s => "Install " + s[2] + " Service successful.")
+                .Concat(new[] { "InstallUtil failed with exit code 1. Pls check" }), messages);
             Assert.Equal(files, ReadList());
         }
 
@@ -194,7 +188,6 @@ namespace InstallJALRATOServices.Tests
                 {
                     Browse(form, Services[i][0], files[i]);
                     Click(form, "btnUninstall" + Services[i][0] + "Service");
-                    WaitForList(files.Skip(i + 1));
                 }
             });
             Assert.Equal(Services.Select(s => "Un-install " + s[2] + " Service successful."), messages);
@@ -213,7 +206,6 @@ namespace InstallJALRATOServices.Tests
                 Browse(form, "TL", null);
                 shown.Add(Text(form, "txtTLServicePath"));
                 Click(form, "btnInstallTLService");
-                WaitForList(new[] { file });
             });
             Assert.Equal(new[] { file, file }, shown);
             Assert.Equal(new[] { file }, ReadList());
