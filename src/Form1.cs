@@ -266,8 +266,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private void btnbrSECService_Click(object sender, EventArgs e)
         {
-            // InitialDirectory is given the full file path, not just its folder.
-            openFileDialog2.InitialDirectory = secservicePath;
+            openFileDialog2.InitialDirectory = Path.GetDirectoryName(secservicePath);
             if (openFileDialog2.ShowDialog(this) == DialogResult.OK)
             {
                 txtSECServicePath.Text = openFileDialog2.FileName.ToString();
@@ -280,7 +279,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private void btnbrTLService_Click(object sender, EventArgs e)
         {
-            openFileDialog1.InitialDirectory = tlservicePath;
+            openFileDialog1.InitialDirectory = Path.GetDirectoryName(tlservicePath);
             if (openFileDialog1.ShowDialog(this) == DialogResult.OK)
             {
                 txtTLServicePath.Text = openFileDialog1.FileName.ToString();
@@ -293,7 +292,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private void btnbrTCService_Click(object sender, EventArgs e)
         {
-            openFileDialog3.InitialDirectory = tcservicePath;
+            openFileDialog3.InitialDirectory = Path.GetDirectoryName(tcservicePath);
             if (openFileDialog3.ShowDialog(this) == DialogResult.OK)
             {
                 txtTCServicePath.Text = openFileDialog3.FileName.ToString();
@@ -350,7 +349,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private void btnbrBUService_Click(object sender, EventArgs e)
         {
-            openFileDialog4.InitialDirectory = buservicePath;
+            openFileDialog4.InitialDirectory = Path.GetDirectoryName(buservicePath);
             if (openFileDialog4.ShowDialog(this) == DialogResult.OK)
             {
                 txtBUServicePath.Text = openFileDialog4.FileName.ToString();
@@ -363,7 +362,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private void btnbrGSTService_Click(object sender, EventArgs e)
         {
-            openFileDialog5.InitialDirectory = gstservicePath;
+            openFileDialog5.InitialDirectory = Path.GetDirectoryName(gstservicePath);
             if (openFileDialog5.ShowDialog(this) == DialogResult.OK)
             {
                 txtGSTServicePath.Text = openFileDialog5.FileName.ToString();

@@ -30,7 +30,9 @@ namespace InstallJALRATOServices.Tests
             new[] { "BU", "Superior_Backup_Service.exe", "Backup Utility" },
         };
 
-        readonly string dir = Path.Combine(Path.GetTempPath(), "jalrato-" + Guid.NewGuid().ToString("N"));
+        // One fixed folder: Mono's file dialog opens the last folder it showed when the service's
+        // folder is missing, and stops on a message box if that one is gone too.
+        readonly string dir = Path.Combine(Path.GetTempPath(), "jalrato-tests");
         readonly List<string> messages = new List<string>();
         string choose;
 
