@@ -30,8 +30,8 @@ namespace InstallJALRATOServices.Tests
             new[] { "BU", "Superior_Backup_Service.exe", "Backup Utility" },
         };
 
-        // One fixed folder: Mono's file dialog opens the last folder it showed when the service's
-        // folder is missing, and stops on a message box if that one is gone too.
+        // One fixed folder that stays: Mono's file dialog opens the last folder it showed when the
+        // service's folder is missing, and stops on a message box if that one is gone too.
         readonly string dir = Path.Combine(Path.GetTempPath(), "jalrato-tests");
         readonly List<string> messages = new List<string>();
         string choose;
@@ -44,7 +44,8 @@ namespace InstallJALRATOServices.Tests
 
         public void Dispose()
         {
-            Directory.Delete(dir, true);
+            foreach (string file in Directory.GetFiles(dir))
+                File.Delete(file);
             File.Delete(List);
         }
 
