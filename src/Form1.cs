@@ -269,8 +269,8 @@ namespace InstallJALRATOServices
             openFileDialog2.InitialDirectory = Path.GetDirectoryName(secservicePath);
             if (openFileDialog2.ShowDialog(this) == DialogResult.OK)
             {
-                txtSECServicePath.Text = openFileDialog2.FileName.ToString();
-                secservicePath = openFileDialog2.FileName.ToString();
+                txtSECServicePath.Text = openFileDialog2.FileName;
+                secservicePath = openFileDialog2.FileName;
             }
         }
 
@@ -282,8 +282,8 @@ namespace InstallJALRATOServices
             openFileDialog1.InitialDirectory = Path.GetDirectoryName(tlservicePath);
             if (openFileDialog1.ShowDialog(this) == DialogResult.OK)
             {
-                txtTLServicePath.Text = openFileDialog1.FileName.ToString();
-                tlservicePath = openFileDialog1.FileName.ToString();
+                txtTLServicePath.Text = openFileDialog1.FileName;
+                tlservicePath = openFileDialog1.FileName;
             }
         }
 
@@ -295,8 +295,8 @@ namespace InstallJALRATOServices
             openFileDialog3.InitialDirectory = Path.GetDirectoryName(tcservicePath);
             if (openFileDialog3.ShowDialog(this) == DialogResult.OK)
             {
-                txtTCServicePath.Text = openFileDialog3.FileName.ToString();
-                tcservicePath = openFileDialog3.FileName.ToString();
+                txtTCServicePath.Text = openFileDialog3.FileName;
+                tcservicePath = openFileDialog3.FileName;
             }
         }
 
@@ -352,8 +352,8 @@ namespace InstallJALRATOServices
             openFileDialog4.InitialDirectory = Path.GetDirectoryName(buservicePath);
             if (openFileDialog4.ShowDialog(this) == DialogResult.OK)
             {
-                txtBUServicePath.Text = openFileDialog4.FileName.ToString();
-                buservicePath = openFileDialog4.FileName.ToString();
+                txtBUServicePath.Text = openFileDialog4.FileName;
+                buservicePath = openFileDialog4.FileName;
             }
         }
 
@@ -365,8 +365,8 @@ namespace InstallJALRATOServices
             openFileDialog5.InitialDirectory = Path.GetDirectoryName(gstservicePath);
             if (openFileDialog5.ShowDialog(this) == DialogResult.OK)
             {
-                txtGSTServicePath.Text = openFileDialog5.FileName.ToString();
-                gstservicePath = openFileDialog5.FileName.ToString();
+                txtGSTServicePath.Text = openFileDialog5.FileName;
+                gstservicePath = openFileDialog5.FileName;
             }
         }
 
