@@ -9,8 +9,8 @@ namespace InstallJALRATOServices
     public partial class Form1 : Form
     {
         private string curDir;
-        private string installUtilDir;
-        private string installUtilDirNet4;
+        private string installUtilPath;
+        private string installUtilPathNet4;
 
         private string tlservicePath;
         private string secservicePath;
@@ -29,7 +29,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private bool ValidEntryTLService()
         {
-            if (!File.Exists(installUtilDir))
+            if (!File.Exists(installUtilPath))
             {
                 MessageBox.Show("Invalid InstallUtil Path. Pls check");
                 return false;
@@ -54,7 +54,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private bool ValidEntrySECService()
         {
-            if (!File.Exists(installUtilDir))
+            if (!File.Exists(installUtilPath))
             {
                 MessageBox.Show("Invalid InstallUtil Path. Pls check");
                 return false;
@@ -77,7 +77,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private bool ValidEntryTCService()
         {
-            if (!File.Exists(installUtilDir))
+            if (!File.Exists(installUtilPath))
             {
                 MessageBox.Show("Invalid InstallUtil Path. Pls check");
                 return false;
@@ -101,7 +101,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private bool ValidEntryBUService()
         {
-            if (!File.Exists(installUtilDir))
+            if (!File.Exists(installUtilPath))
             {
                 MessageBox.Show("Invalid InstallUtil Path. Pls check");
                 return false;
@@ -123,7 +123,7 @@ namespace InstallJALRATOServices
         /// </summary>
         private bool ValidEntryGSTService()
         {
-            if (!File.Exists(installUtilDirNet4))
+            if (!File.Exists(installUtilPathNet4))
             {
                 MessageBox.Show("Invalid InstallUtil Path. Pls check");
                 return false;
@@ -148,10 +148,10 @@ namespace InstallJALRATOServices
             // C:\Tools\Setup\Install.exe gives C:\Tools, so InstallUtil is expected at
             // C:\Tools\JALRATO Services\InstallUtil.exe.
             curDir = Path.GetDirectoryName(Path.GetDirectoryName(GetType().Assembly.Location));
-            installUtilDir = Path.Combine(curDir, @"JALRATO Services\InstallUtil.exe");
+            installUtilPath = Path.Combine(curDir, @"JALRATO Services\InstallUtil.exe");
             // Only the GST service uses this fixed .NET 4 framework InstallUtil. The other four
             // services use the copy found next to the tool's parent folder.
-            installUtilDirNet4 = @"C:\Windows\Microsoft.NET\Framework\v4.0.30319\InstallUtil.exe";
+            installUtilPathNet4 = @"C:\Windows\Microsoft.NET\Framework\v4.0.30319\InstallUtil.exe";
 
             // The comparison is exact and case-sensitive. Any value other than "x86", including an
             // unset variable, selects the Program Files (x86) defaults.
@@ -211,7 +211,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryTLService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             // The quotes keep a path with spaces, such as one under Program Files, as a single
             // argument to InstallUtil.
             proc.Arguments = '"' + tlservicePath + '"';
@@ -224,7 +224,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryTLService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             // The /u switch makes InstallUtil uninstall the assembly instead of installing it. It
             // must come before the quoted path.
             proc.Arguments = @"/u " + '"' + tlservicePath + '"';
@@ -242,7 +242,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntrySECService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             proc.Arguments = '"' + secservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -253,7 +253,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntrySECService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             proc.Arguments = @"/u " + '"' + secservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -304,7 +304,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryTCService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             proc.Arguments = '"' + tcservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -315,7 +315,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryBUService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             proc.Arguments = '"' + buservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -326,7 +326,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryTCService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             proc.Arguments = @"/u " + '"' + tcservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -337,7 +337,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryBUService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDir);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPath);
             proc.Arguments = @"/u " + '"' + buservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -374,9 +374,9 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryGSTService())
                 return;
-            // GST install and uninstall must use installUtilDirNet4, matching the utility path
+            // GST install and uninstall must use installUtilPathNet4, matching the utility path
             // that ValidEntryGSTService checks.
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDirNet4);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPathNet4);
             proc.Arguments = '"' + gstservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
@@ -387,7 +387,7 @@ namespace InstallJALRATOServices
         {
             if (!ValidEntryGSTService())
                 return;
-            ProcessStartInfo proc = new ProcessStartInfo(installUtilDirNet4);
+            ProcessStartInfo proc = new ProcessStartInfo(installUtilPathNet4);
             proc.Arguments = @"/u " + '"' + gstservicePath + '"';
             proc.WindowStyle = ProcessWindowStyle.Hidden;
             if (RunInstallUtil(proc))
